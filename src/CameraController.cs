@@ -10,7 +10,7 @@ public class CameraController : MonoBehaviour {
 	// Use this for initialization
 	void Awake () {
 		if (I) {
-			Destroy (I);
+			Destroy (this);
 		} else {
 			I = this;
 		}

@@ -6,7 +6,7 @@ public class MonoBehaviour {
 	public bool enabled = true;
 	public MonoBehaviour[] components;
 	public T GetComponent<T> () => components.OfType<T> ().First ();
-	public void SendMessage (string name) => GetType ().GetMethod (name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke (this, null);
+	public void SendMessage (string name) => GetType ().GetMethod (name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke (this, null);
 	public static void Destroy (object o) { }
 	public static implicit operator bool (MonoBehaviour o) => o is not null;
 }
